@@ -1,0 +1,8 @@
+namespace Crypto_test
+{
+    public enum ActionType
+    {
+        Encrypt,
+        Decrypt
+    }
+}

@@ -14,6 +14,7 @@ namespace Crypto_test
             ToolStrip toolbar = new ToolStrip();
             toolbar.Items.Add(Button("CryptFileToolbar", CryptFileToolbar_Click));
             toolbar.Items.Add(Button("DecryptFileToolbar", DecryptFileToolbar_Click));
+            toolbar.Items.Add(Button("OptionsToolbar", (sender, e) => { using (OptionsForm form = new OptionsForm()) form.ShowDialog(this); }));
             toolbar.Items.Add(Button("ExitToolbar", (sender, e) => Close()));
             Controls.Add(toolbar);
 

@@ -190,7 +190,7 @@ namespace Crypto_test
 
         static void ChooseLanguage()
         {
-            if (!System.IO.File.Exists("language"))
+            if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "language")))
             {
                 ChooseLanguageForm clf = new ChooseLanguageForm();
 
@@ -198,18 +198,18 @@ namespace Crypto_test
                 {
                     Language = clf.Language;
 
-                    System.IO.StreamWriter sw = new System.IO.StreamWriter("language");
+                    System.IO.StreamWriter sw = new System.IO.StreamWriter(System.IO.Path.Combine(Application.StartupPath, "language"));
                     sw.WriteLine(Language);
                     sw.Close();
                 }
             }
             else
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader("language");
+                System.IO.StreamReader sr = new System.IO.StreamReader(System.IO.Path.Combine(Application.StartupPath, "language"));
 
                 try
                 {
-                    Language = sr.ReadLine();
+                    Language = sr.ReadLine() ?? "";
                 }
                 catch (Exception ex)
                 { 
@@ -229,10 +229,11 @@ namespace Crypto_test
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            log4net.Config.XmlConfigurator.Configure(new System.IO.FileInfo("config/log_config.xml"));
+            log4net.Config.XmlConfigurator.Configure(new System.IO.FileInfo(System.IO.Path.Combine(Application.StartupPath, "config/log_config.xml")));
             
 
             ChooseLanguage();
+            if (Language == null) return;
 
             if (!decryptConfig()) return;
 

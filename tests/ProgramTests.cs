@@ -14,12 +14,11 @@ namespace Crypto_test.Tests
         [Fact]
         public void ChosenLanguageIsWrittenAndPicksItsStrings()
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-            string previous = Directory.GetCurrentDirectory();
+            string languagePath = Path.Combine(Application.StartupPath, "language");
             MethodInfo chooseLanguage = typeof(Program).GetMethod("ChooseLanguage", BindingFlags.NonPublic | BindingFlags.Static);
             try
             {
-                Directory.SetCurrentDirectory(folder);
+                File.Delete(languagePath);
                 Dialogs.Run(() => chooseLanguage.Invoke(null, null), form =>
                 {
                     form.Controls.OfType<RadioButton>().Single(r => r.Text == "Italiano").Checked = true;
@@ -32,11 +31,18 @@ namespace Crypto_test.Tests
 
                 Assert.Empty(Dialogs.Run(() => chooseLanguage.Invoke(null, null)));
                 Assert.Equal("Italian", Program.Language);
+
+                // closing the language dialog on the first start ends the program
+                File.Delete(languagePath);
+                typeof(Program).GetField("_language", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+                Program.ResourceManager = null;
+                MethodInfo main = typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                Assert.Single(Dialogs.Run(() => main.Invoke(null, null), Dialogs.Close));
+                Assert.False(File.Exists(languagePath));
             }
             finally
             {
-                Directory.SetCurrentDirectory(previous);
-                Directory.Delete(folder, true);
+                File.Delete(languagePath);
                 Program.Language = "English";
             }
         }
